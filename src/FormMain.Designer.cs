@@ -275,7 +275,7 @@ namespace VCMC {
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(234, 440);
+            this.ClientSize = new System.Drawing.Size(270, 440);
             this.Controls.Add(this.treeViewFriends);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.statusStrip1);
